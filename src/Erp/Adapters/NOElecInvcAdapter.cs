@@ -2,9 +2,6 @@ using System;
 using System.Data;
 
 using Ice.Lib.Framework;
-using Ice.Lib.ExceptionManager;
-using Ice.UI.FormFunctions;
-using Ice.Lib.DateConverter;
 
 using Erp.Proc;
 using Epicor.ServiceModel.Channels;
