@@ -115,13 +115,12 @@ public class ProcessTests
         trans.GetParamsFromAgent("agent", 1, 2);
         Assert.Equal("Credit", trans.CurName);
         Assert.Equal("/out/credit", detail.txtOutputDirectory.Text);
-        // Only a loaded row is replaced.
+        // An unknown task leaves the loaded row; an emptied dataset takes the task's row.
+        trans.GetParamsFromAgent("agent", 1, 3);
+        Assert.Equal("Credit", trans.CurName);
         trans.ClearDataSets();
         trans.GetParamsFromAgent("agent", 1, 2);
-        Assert.Empty(trans.ReportParmsView.dataView);
-        trans.GetNewParameters();
-        trans.GetParamsFromAgent("agent", 1, 3);
-        Assert.False(trans.ReportParmsView.HasRow);
+        Assert.Equal("/out/credit", trans.CurOutputDirectory);
     }
 
     [Fact]

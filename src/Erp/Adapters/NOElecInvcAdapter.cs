@@ -159,9 +159,9 @@ namespace Erp.Adapters
                 //call your BO method and pass in the right # of arguments there
                 tmpDataSet = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
 
-                // Only an already-loaded parameter row is replaced; if ProcData has no NOElecInvc
-                // rows, the agent's dataset is discarded and the table stays empty.
-                if (procData.NOElecInvc.Count > 0)
+                // The loaded row is replaced only when the agent returned a parameter row; for a
+                // task without one, ProcData keeps what it holds.
+                if (tmpDataSet.NOElecInvc.Count > 0)
                 {
                     // Cleared before the merge, as in GetNewParameters, so rows from the previous
                     // load are not mixed with the scheduled ones.

@@ -164,7 +164,7 @@ namespace Erp.UI.Proc.NOElecInvc {
         adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
         {
             adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-            // loadParams runs only when the agent returned at least one parameter row.
+            // loadParams runs only when the view holds a parameter row after the load.
             if (ReportParmsView.dataView.Count > 0) 
             {
                 loadParams();
