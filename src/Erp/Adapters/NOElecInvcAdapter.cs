@@ -147,7 +147,7 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             Erp.Proc.NOElecInvcDataSet tmpDataSet;
             bool result = true;  //presume success
@@ -157,7 +157,7 @@ namespace Erp.Adapters
                 // there are 3 parameter(s)! you can look at the signature of this method to see what you're passing in
 
                 //call your BO method and pass in the right # of arguments there
-                tmpDataSet = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                tmpDataSet = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 
                 // The loaded row is replaced only when the agent returned a parameter row; for a
                 // task without one, ProcData keeps what it holds.
@@ -224,14 +224,14 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;  //presume success
             
             try
             {
                 //call your BO method and pass in the right # of arguments there
-                procBO.SubmitToAgent(procData, agentID,angetSchedNum,agentTaskNum, "Erp.UIProc.NOElecInvc");
+                procBO.SubmitToAgent(procData, agentID,agentSchedNum,agentTaskNum, "Erp.UIProc.NOElecInvc");
 
             }
             catch //error

@@ -154,16 +154,16 @@ namespace Erp.UI.Proc.NOElecInvc {
         }
 
         protected override void 
-        adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             preSubmit();
-            adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         protected override void 
-        adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             // loadParams runs only when the view holds a parameter row after the load.
             if (ReportParmsView.dataView.Count > 0) 
             {
