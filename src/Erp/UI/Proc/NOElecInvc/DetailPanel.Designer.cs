@@ -37,7 +37,7 @@ namespace Erp.UI.Proc.NOElecInvc
             Infragistics.Win.Appearance lblOutputDirectory_appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.Appearance lblElectronicInterface_appearance2 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance EpiLabel2_appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance lblRecurring_appearance10 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.Appearance lblSchedule_appearance6 = new Infragistics.Win.Appearance();
             this.grpFlds = new Ice.Lib.Framework.EpiGroupBox();
@@ -153,10 +153,10 @@ namespace Erp.UI.Proc.NOElecInvc
             // 
             // lblRecurring
             // 
-            resources.ApplyResources(EpiLabel2_appearance10, "appearance10");
-            resources.ApplyResources(EpiLabel2_appearance10.FontData, "appearance10.FontData");
-            EpiLabel2_appearance10.ForceApplyResources = "|FontData";
-            this.lblRecurring.Appearance = EpiLabel2_appearance10;
+            resources.ApplyResources(lblRecurring_appearance10, "appearance10");
+            resources.ApplyResources(lblRecurring_appearance10.FontData, "appearance10.FontData");
+            lblRecurring_appearance10.ForceApplyResources = "|FontData";
+            this.lblRecurring.Appearance = lblRecurring_appearance10;
             this.lblRecurring.EpiGuid = "92adb0f7-2f42-474f-ad95-bdb25758df6e";
             this.lblRecurring.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRecurring.Location = new System.Drawing.Point(387, 12);
